@@ -4,6 +4,8 @@ namespace TransferLibrary
     {
         public partial class kuki 
         {
+            private string nmh;
+
             public string deger
             {
                 get
