@@ -4,17 +4,17 @@ namespace TransferLibrary
     {
         public partial class kuki 
         {
-            private string nmh;
+            private string _deger;
 
             public string deger
             {
                 get
                 {
-                    return nmh;
+                    return _deger;
                 }
                 set
                 {
-                    nmh = value;
+                    _deger = value;
                 }
             }
         }
